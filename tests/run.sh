@@ -8,6 +8,7 @@ timeout 15 script -qfec bin/Debug/net10.0/CShp_Dictionary /dev/null > "$out" < <
   printf x; exec sleep 15)
 rc=$?; kill $! 2>/dev/null
 got=$(tr -d '\r' < "$out" | sed -E 's/\x1b(\[[0-9;?]*[a-zA-Z]|[=>])//g; $s/x$//')
+rm -f "$out"
 want='tem um gato ai...
 Deu zebra pois não tem zebra ai...
 100
